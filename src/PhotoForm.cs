@@ -556,13 +556,14 @@ namespace Photo_Play
 					progressBarTXPhoto.Value = j;
 					if(data.ShowFileName)
 					{
-						// j is shown as stored, so the first of 5 photos reads "0/5, path".
-						labelFileName.Text = string.Format("{0}/{1}, {2}",j,fcount,filesList[j].ToString());
+						// j is 0-based, so the first of 5 photos reads "1/5, path".
+						labelFileName.Text = string.Format("{0}/{1}, {2}",j+1,fcount,filesList[j].ToString());
 					}
 				}
 				catch
 				{
-					// show exception and set overlay
+					// show exception and set overlay; the previous image is already disposed
+					pictureBoxPhoto.Image=null;
 					labelFileName.Text = string.Format("Unable to load Image {0}",filesList[j].ToString());
 				}
 			}
@@ -1337,7 +1338,7 @@ namespace Photo_Play
 		private void progressBarTXPhoto_MouseDown(object sender, MouseEventArgs e)
 		{
 			// set photo
-			if(j!=(int)progressBarTXPhoto.Value)
+			if(j!=(int)(progressBarTXPhoto.Value+0.5f))
 			{
 				// Adding 0.5 before truncating rounds a fractional Value to the nearest index: 2.6
 				// gives 3, 2.4 gives 2.
@@ -1497,9 +1498,9 @@ namespace Photo_Play
 				if(loadfile(opl.FileName)!=null)
 				{
 					filesList=loadfile(opl.FileName);
+					fcount=filesList.Count;
 					if(filesList.Count>0)
 					{
-						fcount=filesList.Count;
 						// set progressbar max value
 						progressBarTXPhoto.Maximum = (fcount-1);
 						//enable playpause button

@@ -124,7 +124,7 @@ namespace Photo_Play
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show ("{0}", ex.ToString());
+				MessageBox.Show (ex.ToString());
 			}
 		}
 	}

@@ -67,15 +67,24 @@ namespace PhotoPlay.Tests
 			return form;
 		}
 
+		static FieldInfo Field(object o, string name)
+		{
+			Type t = o.GetType();
+			while(t.GetField(name, All) == null)
+			{
+				t = t.BaseType;
+			}
+			return t.GetField(name, All);
+		}
+
 		protected static object Get(object o, string name)
 		{
-			FieldInfo f = o.GetType().GetField(name, All);
-			return f != null ? f.GetValue(o) : o.GetType().GetProperty(name, All).GetValue(o, null);
+			return Field(o, name).GetValue(o);
 		}
 
 		protected static void Set(object o, string name, object value)
 		{
-			o.GetType().GetField(name, All).SetValue(o, value);
+			Field(o, name).SetValue(o, value);
 		}
 
 		protected static object Call(object o, string name, params object[] args)
@@ -89,7 +98,8 @@ namespace PhotoPlay.Tests
 			}
 			catch(TargetInvocationException e)
 			{
-				throw e.InnerException;
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+				return null;
 			}
 		}
 
