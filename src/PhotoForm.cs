@@ -890,8 +890,8 @@ namespace Photo_Play
 				this.pictureBoxPhoto.Width=this.Width;
 				this.pictureBoxPhoto.Height=this.Height;
 			}
-			// if too small image
-			if(dm.Width<pictureBoxPhoto.Width && dm.Height<pictureBoxPhoto.Height)
+			// if too small image, unless photos are fitted to the window as loadPhoto does
+			if(!data.FitToWindow && dm.Width<pictureBoxPhoto.Width && dm.Height<pictureBoxPhoto.Height)
 			{
 				// Only a photo smaller in both dimensions is shown at natural size; otherwise it
 				// is zoomed. dm holds the size of the last loaded photo.

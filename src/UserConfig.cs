@@ -74,9 +74,11 @@ namespace Photo_Play
 			XmlSerializer sl = new XmlSerializer(typeof(UserData));
 			try
 			{
-				FileStream fs = new FileStream(GetFileName(), FileMode.Open);
-				Profile = (UserData)sl.Deserialize(fs);
-				fs.Close();
+				// The stream is closed even when the file is malformed, so the defaults can be saved over it.
+				using(FileStream fs = new FileStream(GetFileName(), FileMode.Open))
+				{
+					Profile = (UserData)sl.Deserialize(fs);
+				}
 
 				return Profile;
 			}
