@@ -20,11 +20,10 @@ namespace PhotoPlay.Tests
 		protected string dir;
 		protected UserData data;
 		protected object cfg = Activator.CreateInstance(typeof(PhotoForm).Assembly.GetType("Photo_Play.UserConfig"), true);
-		protected ArrayList messages = new ArrayList();
-		Queue answers = new Queue();
-		ArrayList seen = new ArrayList();
-		ArrayList unexpected = new ArrayList();
-		Timer timer = new Timer();
+		protected ArrayList messages;
+		Queue answers;
+		ArrayList seen, unexpected;
+		Timer timer;
 
 		[SetUp]
 		public void SetUpHelper()
@@ -32,8 +31,14 @@ namespace PhotoPlay.Tests
 			dir = Path.Combine(Path.GetTempPath(), "photoplay-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
 			Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run").Close();
+			Registry.CurrentUser.CreateSubKey("Software\\Molten\\Photo Play").DeleteValue("StartUpFolder", false);
 			data = new UserData();
 			data.FormPosition = new Point(20, 20);
+			messages = new ArrayList();
+			answers = new Queue();
+			seen = new ArrayList();
+			unexpected = new ArrayList();
+			timer = new Timer();
 			timer.Interval = 50;
 			timer.Tick += new EventHandler(Answer);
 			timer.Start();
@@ -69,17 +74,21 @@ namespace PhotoPlay.Tests
 
 		static FieldInfo Field(object o, string name)
 		{
-			Type t = o.GetType();
-			while(t.GetField(name, All) == null)
+			for(Type t = o.GetType(); t != null; t = t.BaseType)
 			{
-				t = t.BaseType;
+				if(t.GetField(name, All) != null)
+				{
+					return t.GetField(name, All);
+				}
 			}
-			return t.GetField(name, All);
+			return null;
 		}
 
+		/// <summary>A field of any access, else a public property.</summary>
 		protected static object Get(object o, string name)
 		{
-			return Field(o, name).GetValue(o);
+			FieldInfo f = Field(o, name);
+			return f != null ? f.GetValue(o) : o.GetType().GetProperty(name).GetValue(o, null);
 		}
 
 		protected static void Set(object o, string name, object value)
@@ -90,8 +99,15 @@ namespace PhotoPlay.Tests
 		protected static object Call(object o, string name, params object[] args)
 		{
 			Type t = o as Type ?? o.GetType();
-			Type[] types = Type.GetTypeArray(args);
-			MethodInfo m = t.GetMethod(name, All, null, types, null) ?? t.GetMethod(name, All);
+			MethodInfo m;
+			try
+			{
+				m = t.GetMethod(name, All);
+			}
+			catch(AmbiguousMatchException)
+			{
+				m = t.GetMethod(name, All, null, Type.GetTypeArray(args), null);
+			}
 			try
 			{
 				return m.Invoke(o is Type ? null : o, args);

@@ -8,14 +8,28 @@ namespace PhotoPlay.Tests
 	[TestFixture]
 	public class ShowTests : Helper
 	{
-		PhotoForm StartWithFive()
+		PhotoForm StartWith(int count)
 		{
-			string[] photos = new string[5];
-			for(int i = 0; i < 5; i++)
+			string[] photos = new string[count];
+			for(int i = 0; i < count; i++)
 			{
 				photos[i] = Image("p" + i + ".png", 20, 20);
 			}
-			return Start(List("five.plst", photos));
+			return Start(List("photos.plst", photos));
+		}
+
+		[Test]
+		public void TimerAdvancesAndWrapsAndPlayPauseToggles()
+		{
+			PhotoForm f = StartWith(2);
+			Click(f, "timerPhoto_Tick");
+			Assert.AreEqual(1, Index(f));
+			Click(f, "timerPhoto_Tick");
+			Assert.AreEqual(0, Index(f));
+			Click(f, "pictureBoxPlayPause_Click");
+			Assert.IsFalse(PhotoTimer(f).Enabled);
+			Click(f, "pictureBoxPlayPause_Click");
+			Assert.IsTrue(PhotoTimer(f).Enabled);
 		}
 
 		[Test]
@@ -33,9 +47,24 @@ namespace PhotoPlay.Tests
 		}
 
 		[Test]
+		public void NavigationButtonsStopAtTheEnds()
+		{
+			PhotoForm f = StartWith(3);
+			Click(f, "pictureBoxLast_Click");
+			Assert.AreEqual("3/3, " + dir + "/p2.png", Label(f));
+			Click(f, "pictureBoxNext_Click");
+			Assert.AreEqual(2, Index(f));
+			Click(f, "pictureBoxPrev_Click");
+			Assert.AreEqual("2/3, " + dir + "/p1.png", Label(f));
+			Click(f, "pictureBoxFirst_Click");
+			Click(f, "pictureBoxPrev_Click");
+			Assert.AreEqual("1/3, " + dir + "/p0.png", Label(f));
+		}
+
+		[Test]
 		public void ProgressBarClickShowsNearestPhoto()
 		{
-			PhotoForm f = StartWithFive();
+			PhotoForm f = StartWith(5);
 			Set(f, "j", 2);
 			ProgressBarTX bar = (ProgressBarTX)Get(f, "progressBarTXPhoto");
 			bar.Value = 2;
