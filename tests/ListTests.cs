@@ -101,6 +101,7 @@ namespace PhotoPlay.Tests
 		{
 			PhotoForm f = Start(List("list.plst", Image("a.png", 20, 20)));
 			Click(f, "clearPhotoListToolStripMenuItem_Click");
+			Click(f, "timerPhoto_Tick");
 			Assert.AreEqual(0, Files(f).Count);
 			Assert.IsNull(((PictureBox)Get(f, "pictureBoxPhoto")).Image);
 			Assert.IsFalse(((PictureBox)Get(f, "pictureBoxPlayPause")).Enabled);
