@@ -100,18 +100,9 @@ namespace PhotoPlay.Tests
 		protected static object Call(object o, string name, params object[] args)
 		{
 			Type t = o as Type ?? o.GetType();
-			MethodInfo m;
 			try
 			{
-				m = t.GetMethod(name, All);
-			}
-			catch(AmbiguousMatchException)
-			{
-				m = t.GetMethod(name, All, null, Type.GetTypeArray(args), null);
-			}
-			try
-			{
-				return m.Invoke(o is Type ? null : o, args);
+				return t.GetMethod(name, All).Invoke(o is Type ? null : o, args);
 			}
 			catch(TargetInvocationException e)
 			{
