@@ -26,6 +26,15 @@ namespace PhotoPlay.Tests
 			box.GetType().GetProperty("Checked").SetValue(box, value, null);
 		}
 
+		/// <summary>Seeds the settings file with data, then opens Customize on its own.</summary>
+		Customize OpenCustomize()
+		{
+			Call(cfg, "SaveConfig", data);
+			Customize c = new Customize();
+			c.Show();
+			return c;
+		}
+
 		[Test]
 		public void CustomizeShowsSettingsFromFile()
 		{
@@ -84,7 +93,7 @@ namespace PhotoPlay.Tests
 					saved.ShowProBar, saved.SubFolderOnDrop, saved.SortFolder, saved.SortDragDrop, saved.ShowFileName, saved.FitToWindow });
 			Assert.AreEqual(Application.ExecutablePath, Run().GetValue("Photo Play"));
 			Run().DeleteValue("Photo Play");
-			Assert.AreEqual(new string[] { a }, new System.Collections.ArrayList(Files(f)).ToArray());
+			Assert.AreEqual(new string[] { a }, Files(f));
 			Assert.AreEqual(180000, PhotoTimer(f).Interval);
 			Assert.IsFalse(((Control)Get(f, "progressBarTXPhoto")).Visible);
 			Assert.IsFalse(((Control)Get(f, "labelFileName")).Visible);
@@ -95,8 +104,7 @@ namespace PhotoPlay.Tests
 		[Test]
 		public void CustomizeChoosesFolderAndDefaultPhotoList()
 		{
-			Customize c = new Customize();
-			c.Show();
+			Customize c = OpenCustomize();
 			Expect(dir);
 			Click(c, "pictureBoxFolder_Click");
 			Assert.AreEqual(dir, ((TextBox)Get(c, "textBoxFolder")).Text);
@@ -115,9 +123,7 @@ namespace PhotoPlay.Tests
 		public void UncheckingDefaultListAsksBeforeRemovingIt()
 		{
 			data.PhotoListFile = data.DefaultList = dir + "/list.plst";
-			Call(cfg, "SaveConfig", data);
-			Customize c = new Customize();
-			c.Show();
+			Customize c = OpenCustomize();
 			Expect("No");
 			Check(c, "checkBoxPhotoList", false);
 			Assert.IsTrue(Checked(c, "checkBoxPhotoList"));
@@ -135,9 +141,7 @@ namespace PhotoPlay.Tests
 		{
 			data.TimerIntervalType = type;
 			data.TimerInterval = 5 * unit;
-			Call(cfg, "SaveConfig", data);
-			Customize c = new Customize();
-			c.Show();
+			Customize c = OpenCustomize();
 			NumericUpDown interval = (NumericUpDown)Get(c, "numericUpDownInterval");
 			Assert.AreEqual(5m, interval.Value);
 			Assert.AreEqual(type, ((ComboBox)Get(c, "comboBoxIntervalType")).SelectedIndex);

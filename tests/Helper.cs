@@ -34,7 +34,6 @@ namespace PhotoPlay.Tests
 			Registry.CurrentUser.CreateSubKey("Software\\Molten\\Photo Play").DeleteValue("StartUpFolder", false);
 			data = new UserData();
 			data.FormPosition = new Point(20, 20);
-			Call(cfg, "SaveConfig", data);
 			messages = new ArrayList();
 			answers = new Queue();
 			seen = new ArrayList();

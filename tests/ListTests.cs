@@ -1,5 +1,4 @@
 using System.Collections;
-using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
 using Photo_Play;
@@ -10,11 +9,6 @@ namespace PhotoPlay.Tests
 	[TestFixture]
 	public class ListTests : Helper
 	{
-		static string[] Array(IList list)
-		{
-			return (string[])new ArrayList(list).ToArray(typeof(string));
-		}
-
 		[Test]
 		public void DropAddsFilesAndFoldersOnceSortedAndPlays()
 		{
@@ -22,7 +16,7 @@ namespace PhotoPlay.Tests
 			PhotoForm f = Start();
 			DataObject drop = new DataObject(DataFormats.FileDrop, new string[] { e, dir + "/drop", e });
 			Call(f, "PhotoForm_DragDrop", f, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
-			Assert.AreEqual(new string[] { a, b, e }, Array(Files(f)));
+			Assert.AreEqual(new string[] { a, b, e }, Files(f));
 			Assert.AreEqual("1/3, " + a, Label(f));
 			Assert.IsTrue(((PictureBox)Get(f, "pictureBoxPlayPause")).Enabled);
 			Assert.IsTrue(PhotoTimer(f).Enabled);
@@ -33,7 +27,7 @@ namespace PhotoPlay.Tests
 		{
 			ArrayList list = new ArrayList(new string[] { "b", "a", "b", "B", "a" });
 			PhotoForm f = Start();
-			Assert.AreEqual(new string[] { "b", "a", "B" }, Array((IList)Call(f, "removeDuplicates", list)));
+			Assert.AreEqual(new string[] { "b", "a", "B" }, Call(f, "removeDuplicates", list));
 		}
 
 		[Test]

@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -45,7 +44,7 @@ namespace PhotoPlay.Tests
 			data.SubFolder = false;
 			data.SortFolder = true;
 			PhotoForm f = Start();
-			Assert.AreEqual(new string[] { b, c }, new ArrayList(Files(f)).ToArray());
+			Assert.AreEqual(new string[] { b, c }, Files(f));
 			Assert.AreEqual("1/2, " + b, Label(f));
 		}
 
