@@ -138,8 +138,11 @@ namespace Photo_Play
         {
             base.OnPaint(e);
             // Black pixels in the extended frame render as glass, so this fill shows the glass
-            // wherever DWM composition is on.
-            e.Graphics.FillRectangle(new SolidBrush(Color.Black), new Rectangle(0, 0, ClientSize.Width, ClientSize.Height));
+            // wherever DWM composition is on. Without glass the fallback back color is painted.
+            using (SolidBrush brush = new SolidBrush(IsAeroGlassEnabled() ? Color.Black : this.BackColor))
+            {
+                e.Graphics.FillRectangle(brush, new Rectangle(0, 0, ClientSize.Width, ClientSize.Height));
+            }
         }
 
         /// <summary>

@@ -152,7 +152,11 @@ namespace Photo_Play
 			bb.dwFlags = 0x00000001;  
 			bb.hRgnBlur = hBlurRgn;  
 			bb.fTransitionOnMaximized = false;  
-			DwmEnableBlurBehindWindow(this.Handle, ref bb);
+			// dwmapi.dll exists only from Windows Vista (version 6), as in IsAeroGlassEnabled.
+			if(Environment.OSVersion.Version.Major>=6)
+			{
+				DwmEnableBlurBehindWindow(this.Handle, ref bb);
+			}
 			// Starting margins for the normal layout with the progress bar; Load and OnResize
 			// recompute them before applying.
 			marg.Top = 8;
@@ -219,14 +223,16 @@ namespace Photo_Play
 		{
 			// lets populate file list using drag drop
 			ArrayList alist = new ArrayList();
-			string[]s=(string[])e.Data.GetData(DataFormats.FileDrop);
+			// A drop that holds no files, such as text, adds nothing.
+			string[]s=(string[])e.Data.GetData(DataFormats.FileDrop) ?? new string[0];
 			foreach(string f in s)
 			{
 				// Files from folders are not checked against filesList here, which is why
 				// removeDuplicates runs after the merge.
 				if(Directory.Exists(f))// check if dir exists
 				{
-					alist.AddRange(loadfolder(f,data.SubFolderOnDrop));
+					// A folder that cannot be read adds nothing.
+					alist.AddRange(loadfolder(f,data.SubFolderOnDrop) ?? new ArrayList());
 					
 				}
 				else
@@ -310,9 +316,11 @@ namespace Photo_Play
 			base.OnPaint(e);  
 			// Inside the frame extended by DwmExtendFrameIntoClientArea, black pixels render as
 			// glass, so painting the whole client black lets the glass margins show around the
-			// controls.
-			SolidBrush blackBrush = new SolidBrush(Color.Black);  
-			e.Graphics.FillRectangle(blackBrush, new Rectangle(0, 0, this.ClientSize.Width, this.ClientSize.Height));  
+			// controls. Without glass the fallback back color is painted instead.
+			using(SolidBrush brush = new SolidBrush(IsAeroGlassEnabled() ? Color.Black : this.BackColor))
+			{
+				e.Graphics.FillRectangle(brush, new Rectangle(0, 0, this.ClientSize.Width, this.ClientSize.Height));  
+			}
 		}
 		private void PhotoForm_MouseDown(object sender, MouseEventArgs e)
 		{
@@ -374,7 +382,8 @@ namespace Photo_Play
 			// 2.defaultlist
 			// 3.startup folder if available
 			// 4.No default logo and disable play pause button
-			if(Args.Length>0)
+			// A list file that cannot be read falls through to the default list, like those below.
+			if(Args.Length>0 && loadfile(Args[0])!=null)
 			{
 				// load file
 				filesList=loadfile(Args[0]);
@@ -1562,6 +1571,11 @@ namespace Photo_Play
 
 		private void removeThisPhotoToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
+			// With j outside the list, as when it is empty, there is no photo to remove.
+			if(j<0 || j>=fcount)
+			{
+				return;
+			}
 			// stop timer
 			timerPhoto.Stop();
 			// remove current file 

@@ -136,6 +136,17 @@ namespace PhotoPlay.Tests
 			return (Timer)Get(f, "timerPhoto");
 		}
 
+		/// <summary>The colour, as ARGB, that the form's own OnPaint fills its client area with.</summary>
+		protected static int Painted(Form f)
+		{
+			using(Bitmap b = new Bitmap(4, 4))
+			using(Graphics g = Graphics.FromImage(b))
+			{
+				Call(f, "OnPaint", new PaintEventArgs(g, new Rectangle(0, 0, 4, 4)));
+				return b.GetPixel(1, 1).ToArgb();
+			}
+		}
+
 		/// <summary>The settings file as the program reads it.</summary>
 		protected UserData Saved()
 		{

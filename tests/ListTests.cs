@@ -20,6 +20,8 @@ namespace PhotoPlay.Tests
 			Assert.AreEqual("1/3, " + a, Label(f));
 			Assert.IsTrue(((PictureBox)Get(f, "pictureBoxPlayPause")).Enabled);
 			Assert.IsTrue(PhotoTimer(f).Enabled);
+			Call(f, "PhotoForm_DragDrop", f, new DragEventArgs(new DataObject(DataFormats.Text, e), 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
+			Assert.AreEqual(new string[] { a, b, e }, Files(f));
 		}
 
 		[Test]
@@ -96,6 +98,9 @@ namespace PhotoPlay.Tests
 			PhotoForm f = Start(List("list.plst", Image("a.png", 20, 20)));
 			Click(f, "clearPhotoListToolStripMenuItem_Click");
 			Click(f, "timerPhoto_Tick");
+			Click(f, "removeThisPhotoToolStripMenuItem_Click");
+			Click(f, "pictureBoxLast_Click");
+			Click(f, "removeThisPhotoToolStripMenuItem_Click");
 			Assert.AreEqual(0, Files(f).Count);
 			Assert.IsNull(((PictureBox)Get(f, "pictureBoxPhoto")).Image);
 			Assert.IsFalse(((PictureBox)Get(f, "pictureBoxPlayPause")).Enabled);

@@ -32,6 +32,10 @@ namespace PhotoPlay.Tests
 			Assert.AreEqual(1, ((ProgressBarTX)Get(f, "progressBarTXPhoto")).Maximum);
 			Assert.IsTrue(PhotoTimer(f).Enabled);
 			Assert.AreEqual(data.TimerInterval, PhotoTimer(f).Interval);
+			f.Close();
+			f = Start(dir + "/missing.plst");
+			Assert.AreEqual(0, Files(f).Count);
+			Assert.IsFalse(((PictureBox)Get(f, "pictureBoxPlayPause")).Enabled);
 		}
 
 		[Test]

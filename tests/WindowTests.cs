@@ -93,6 +93,11 @@ namespace PhotoPlay.Tests
 			Call(f, "PhotoForm_MouseDown", f, press);
 			Call(f, "pictureBoxPhoto_MouseDown", f, press);
 			Assert.AreEqual(Color.DarkGray, f.BackColor);
+			Assert.AreEqual(Color.DarkGray.ToArgb(), Painted(f));
+			using(Customize c = new Customize())
+			{
+				Assert.AreEqual(Color.DarkGray.ToArgb(), Painted(c));
+			}
 		}
 
 		[TestCase(299, 400, true)]
