@@ -10,6 +10,10 @@ namespace Photo_Play
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                rkApp.Close();
+            }
             base.Dispose(disposing);
         }
 

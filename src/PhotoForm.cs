@@ -512,10 +512,11 @@ namespace Photo_Play
 			ArrayList al=new ArrayList();
 			try
 			{
-				FileStream fs = new FileStream(fp,FileMode.Open);
-				DataContractSerializer ds = new DataContractSerializer(al.GetType());
-				al=(ArrayList)ds.ReadObject(fs);
-				fs.Close();
+				using(FileStream fs = new FileStream(fp,FileMode.Open))
+				{
+					DataContractSerializer ds = new DataContractSerializer(al.GetType());
+					al=(ArrayList)ds.ReadObject(fs);
+				}
 				return al;
 			}
 			catch
@@ -1256,6 +1257,8 @@ namespace Photo_Play
 			cust.StartPosition=FormStartPosition.CenterParent;
 			cust.TopMost=true;
 			cust.ShowDialog(this);
+			// closes its registry key too
+			cust.Dispose();
 			// load new changes
 			data = cfg.LoadConfig();
 			// handle all changes after customize
@@ -1324,8 +1327,11 @@ namespace Photo_Play
 			labelFileName.Visible=data.ShowFileName;
 			// restart timer
 			timerPhoto.Stop();
-			// The timer restarts even when no list was reloaded.
-			timerPhoto.Start();
+			// The timer restarts in play mode even when no list was reloaded.
+			if(playstatus)
+			{
+				timerPhoto.Start();
+			}
 			// change timer interval
 			if(!formfull)
 			{
@@ -1465,10 +1471,11 @@ namespace Photo_Play
 		private static void savefile(ArrayList alist, string fp)
 		{
 			// serialize here
-			FileStream fs = new FileStream(fp,FileMode.Create);
-			DataContractSerializer ds = new DataContractSerializer(alist.GetType());
-			ds.WriteObject(fs,alist);
-			fs.Close();
+			using(FileStream fs = new FileStream(fp,FileMode.Create))
+			{
+				DataContractSerializer ds = new DataContractSerializer(alist.GetType());
+				ds.WriteObject(fs,alist);
+			}
 		}
 
 		/// <summary>
@@ -1554,7 +1561,11 @@ namespace Photo_Play
 			// arrives.
 			fcount=0;
 			j=0;
-			// null photo
+			// null photo, releasing the file it was loaded from
+			if(pictureBoxPhoto.Image!=null)
+			{
+				pictureBoxPhoto.Image.Dispose();
+			}
 			pictureBoxPhoto.Image=null;
 			// disable pause play button
 			playstatus=false;
@@ -1594,6 +1605,11 @@ namespace Photo_Play
 				{
 					savefile(filesList,data.PhotoListFile);
 				}
+			}
+			// a playing show goes on
+			if(playstatus)
+			{
+				timerPhoto.Start();
 			}
 		}
 

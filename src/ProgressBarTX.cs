@@ -59,6 +59,8 @@ namespace Photo_Play
                 // zero.
                 if (value < 1) value = 1;
                 max = value;
+                // A lower maximum brings Value down with it.
+                if (val > max) val = max;
                 this.Invalidate();
             }
         }
