@@ -30,7 +30,7 @@ namespace Photo_Play
             this.labelFolderClear = new System.Windows.Forms.Label();
             this.textBoxFolder = new System.Windows.Forms.TextBox();
             this.checkBoxPhotoList = new System.Windows.Forms.CheckBox();
-            this.labelPhotoList = new System.Windows.Forms.Label();
+            this.labelPhotoListClear = new System.Windows.Forms.Label();
             this.textBoxPhotoList = new System.Windows.Forms.TextBox();
             this.groupBoxCustomize = new System.Windows.Forms.GroupBox();
             this.checkBoxShowName = new System.Windows.Forms.CheckBox();
@@ -42,7 +42,7 @@ namespace Photo_Play
             this.numericUpDownSlideShow = new System.Windows.Forms.NumericUpDown();
             this.labelSlideShow = new System.Windows.Forms.Label();
             this.radioButtonPhotoList = new System.Windows.Forms.RadioButton();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelInterval = new System.Windows.Forms.Label();
             this.radioButtonFolder = new System.Windows.Forms.RadioButton();
             this.comboBoxIntervalType = new System.Windows.Forms.ComboBox();
             this.labelDefaultType = new System.Windows.Forms.Label();
@@ -162,15 +162,15 @@ namespace Photo_Play
             this.checkBoxPhotoList.UseVisualStyleBackColor = true;
             this.checkBoxPhotoList.CheckedChanged += new System.EventHandler(this.checkBoxPhotoList_CheckedChanged);
             // 
-            // labelPhotoList
+            // labelPhotoListClear
             // 
-            this.labelPhotoList.AutoSize = true;
-            this.labelPhotoList.Location = new System.Drawing.Point(238, 90);
-            this.labelPhotoList.Name = "labelPhotoList";
-            this.labelPhotoList.Size = new System.Drawing.Size(31, 13);
-            this.labelPhotoList.TabIndex = 13;
-            this.labelPhotoList.Text = "Clear";
-            this.labelPhotoList.Click += new System.EventHandler(this.labelPhotoList_Click);
+            this.labelPhotoListClear.AutoSize = true;
+            this.labelPhotoListClear.Location = new System.Drawing.Point(238, 90);
+            this.labelPhotoListClear.Name = "labelPhotoListClear";
+            this.labelPhotoListClear.Size = new System.Drawing.Size(31, 13);
+            this.labelPhotoListClear.TabIndex = 13;
+            this.labelPhotoListClear.Text = "Clear";
+            this.labelPhotoListClear.Click += new System.EventHandler(this.labelPhotoListClear_Click);
             // 
             // textBoxPhotoList
             // 
@@ -205,8 +205,8 @@ namespace Photo_Play
             this.groupBoxCustomize.Controls.Add(this.pictureBoxFolder);
             this.groupBoxCustomize.Controls.Add(this.textBoxFolder);
             this.groupBoxCustomize.Controls.Add(this.radioButtonPhotoList);
-            this.groupBoxCustomize.Controls.Add(this.label1);
-            this.groupBoxCustomize.Controls.Add(this.labelPhotoList);
+            this.groupBoxCustomize.Controls.Add(this.labelInterval);
+            this.groupBoxCustomize.Controls.Add(this.labelPhotoListClear);
             this.groupBoxCustomize.Controls.Add(this.radioButtonFolder);
             this.groupBoxCustomize.Controls.Add(this.comboBoxIntervalType);
             this.groupBoxCustomize.Controls.Add(this.pictureBoxPhotoList);
@@ -324,14 +324,14 @@ namespace Photo_Play
             this.radioButtonPhotoList.UseVisualStyleBackColor = true;
             this.radioButtonPhotoList.CheckedChanged += new System.EventHandler(this.radioButtonPhotoList_CheckedChanged);
             // 
-            // label1
+            // labelInterval
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(13, 225);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(72, 13);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "Photo interval";
+            this.labelInterval.AutoSize = true;
+            this.labelInterval.Location = new System.Drawing.Point(13, 225);
+            this.labelInterval.Name = "labelInterval";
+            this.labelInterval.Size = new System.Drawing.Size(72, 13);
+            this.labelInterval.TabIndex = 1;
+            this.labelInterval.Text = "Photo interval";
             // 
             // radioButtonFolder
             // 
@@ -425,10 +425,10 @@ namespace Photo_Play
         private System.Windows.Forms.TextBox textBoxFolder;
         private System.Windows.Forms.Label labelFolderClear;
         private System.Windows.Forms.TextBox textBoxPhotoList;
-        private System.Windows.Forms.Label labelPhotoList;
+        private System.Windows.Forms.Label labelPhotoListClear;
         private System.Windows.Forms.CheckBox checkBoxPhotoList;
         private System.Windows.Forms.GroupBox groupBoxCustomize;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelInterval;
         private System.Windows.Forms.ComboBox comboBoxIntervalType;
         private System.Windows.Forms.CheckBox checkBoxProBar;
         private System.Windows.Forms.CheckBox checkBoxSubDrop;

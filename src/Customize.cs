@@ -49,7 +49,7 @@ namespace Photo_Play
             // and maximum.
             this.MinimumSize = this.Size;
             this.MaximumSize = this.MinimumSize;
-            this.pictureBoxClose.MouseMove += new MouseEventHandler(pictureBoxClose_MouseMouseMove);
+            this.pictureBoxClose.MouseMove += new MouseEventHandler(pictureBoxClose_MouseMove);
             this.pictureBoxClose.MouseLeave += new EventHandler(pictureBoxClose_MouseLeave);
             this.pictureBoxClose.MouseDown += new MouseEventHandler(pictureBoxClose_MouseDown);
             this.pictureBoxFolder.MouseMove += new MouseEventHandler(pictureBoxFolder_MouseMove);
@@ -242,7 +242,7 @@ namespace Photo_Play
             }
         }
 
-        private void pictureBoxClose_MouseMouseMove(object sender, EventArgs e)
+        private void pictureBoxClose_MouseMove(object sender, MouseEventArgs e)
         {
             this.pictureBoxClose.Image = Photo_Play.Properties.Resources.CloseH;
         }
@@ -335,7 +335,7 @@ namespace Photo_Play
             this.textBoxFolder.Text = "";
         }
 
-        private void labelPhotoList_Click(object sender, EventArgs e)
+        private void labelPhotoListClear_Click(object sender, EventArgs e)
         {
             data.PhotoListFile = "";
             this.textBoxPhotoList.Text = "";
@@ -406,7 +406,7 @@ namespace Photo_Play
         {
             if (checkBoxStart.Checked)
             {
-                rkApp.SetValue("Photo Play", Application.ExecutablePath.ToString());
+                rkApp.SetValue("Photo Play", Application.ExecutablePath);
             }
             else
             {
