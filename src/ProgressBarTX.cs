@@ -68,7 +68,7 @@ namespace Photo_Play
         /// <summary>
         /// Left empty because OnPaint fills the whole control, which avoids flicker.
         /// </summary>
-        protected override void OnPaintBackground(PaintEventArgs paintg)
+        protected override void OnPaintBackground(PaintEventArgs e)
         {
             // don't paint background
         }
@@ -76,17 +76,17 @@ namespace Photo_Play
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            Brush fgb = new SolidBrush(BackColor);
-            LinearGradientBrush cb = new LinearGradientBrush(new Rectangle(0, 0, Width, Height),
+            Brush backBrush = new SolidBrush(BackColor);
+            LinearGradientBrush barBrush = new LinearGradientBrush(new Rectangle(0, 0, Width, Height),
                 Color.FromArgb(100, ForeColor), Color.FromArgb(255, ForeColor), LinearGradientMode.Vertical);
             // Filled width in pixels, e.g. val 30 of max 100 on a 250-wide bar gives 75.
-            int pt = (int)(this.val / this.max * this.Width);
+            int barWidth = (int)(this.val / this.max * this.Width);
 
-            e.Graphics.FillRectangle(fgb, 0, 0, this.Width, this.Height);
-            e.Graphics.FillRectangle(cb, 0, 0, pt, this.Height);
+            e.Graphics.FillRectangle(backBrush, 0, 0, this.Width, this.Height);
+            e.Graphics.FillRectangle(barBrush, 0, 0, barWidth, this.Height);
 			
-            fgb.Dispose();
-            cb.Dispose();
+            backBrush.Dispose();
+            barBrush.Dispose();
         }
 
 		private void InitializeComponent() {
