@@ -37,8 +37,7 @@ namespace Photo_Play
 			// The leading backslash is needed because the ApplicationData path comes back without
 			// a trailing separator.
 			string RelativeDir = @"\Contoso\Photo Play\";
-			string fName = AppData + RelativeDir;
-			return fName;
+			return AppData + RelativeDir;
 		}
 
 		//config file directory 
@@ -46,22 +45,18 @@ namespace Photo_Play
 		{
 			string AppData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
 			string RelativeDir = @"\Contoso\Photo Play\Config\";
-			string fName = AppData + RelativeDir;
-			return fName;
+			return AppData + RelativeDir;
 		}
 
 		public string GetConfigFile()
 		{
 			// The file is named after the Windows user, so each account keeps its own settings.
-			string UserName = System.Environment.UserName;
-			string fName = UserName + ".cfg";
-			return fName;
+			return System.Environment.UserName + ".cfg";
 		}
 
 		public string GetFileName()
 		{
-			string fName = GetConfigDir() + GetConfigFile();
-			return fName;
+			return GetConfigDir() + GetConfigFile();
 		}
 
 		/// <summary>
