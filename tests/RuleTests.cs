@@ -5,7 +5,7 @@ using Photo_Play;
 
 namespace PhotoPlay.Tests
 {
-	/// <summary>The folder scan and the progress bar that the jobs rest on.</summary>
+	/// <summary>The folder scan and the progress bar that the slide show rests on.</summary>
 	[TestFixture]
 	public class RuleTests : Helper
 	{
