@@ -383,10 +383,11 @@ namespace Photo_Play
 			// 3.startup folder if available
 			// 4.No default logo and disable play pause button
 			// A list file that cannot be read falls through to the default list, like those below.
-			if(Args.Length>0 && loadfile(Args[0])!=null)
+			ArrayList argList=Args.Length>0 ? loadfile(Args[0]) : null;
+			if(argList!=null)
 			{
 				// load file
-				filesList=loadfile(Args[0]);
+				filesList=argList;
 				fcount=filesList.Count;
 				progressBarTXPhoto.Maximum = (fcount-1);
 				//enable playpause button
